@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -14,7 +13,7 @@ public class Example : MonoBehaviour {
     private void Update() {
         // Every KeyCode value is polled each frame. Within one frame a later key's press or
         // release overwrites an earlier one, so the label shows only the last changed key.
-        foreach (KeyCode i_KeyCode in System.Enum.GetValues(typeof(KeyCode)).Cast<KeyCode>()) {
+        foreach (KeyCode i_KeyCode in System.Enum.GetValues(typeof(KeyCode))) {
             if (Input.GetKeyDown(i_KeyCode)) {
                 Debug.Log(i_KeyCode);
                 m_KeyCode.text = "KeyCode: " + i_KeyCode;
